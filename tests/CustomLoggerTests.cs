@@ -25,6 +25,9 @@ public class CustomLoggerTests
 			CustomLogger.LogError("a");
 			CustomLogger.LogError("b", context);
 			CustomLogger.LogErrorFormat("c{0}", 1);
+			CustomLogger.LogAssertion("a");
+			CustomLogger.LogAssertion("b", context);
+			CustomLogger.LogAssertionFormat("c{0}", 1);
 			CustomLogger.LogException(new Exception("d"));
 			CustomLogger.LogException(new Exception("e"), context);
 		}
@@ -34,7 +37,7 @@ public class CustomLoggerTests
 	[Theory]
 	[InlineData(0, "Log: a\nLog: b\nLog: c1\n")]
 	[InlineData(1, "Warning: a\nWarning: b\nWarning: c1\n")]
-	[InlineData(2, "Error: a\nError: b\nError: c1\nException: System.Exception: d\nException: System.Exception: e\n")]
+	[InlineData(2, "Error: a\nError: b\nError: c1\nAssert: a\nAssert: b\nAssert: c1\nException: System.Exception: d\nException: System.Exception: e\n")]
 	public void EachKindPassesOnlyWhileItsDelegateIsTrue(int kind, string expected)
 	{
 		CustomLogger.Init(() => on && kind == 0, () => on && kind == 1, () => on && kind == 2);

@@ -72,18 +72,21 @@ namespace LogUtility
 		{
 			if (ErrorsActive)
 			{
+				Debug.LogAssertion(message);
 			}
 		}
 		public static void LogAssertion(object message, UnityEngine.Object context)
 		{
 			if (ErrorsActive)
 			{
+				Debug.LogAssertion(message, context);
 			}
 		}
 		public static void LogAssertionFormat(string format, params object[] args)
 		{
 			if (ErrorsActive)
 			{
+				Debug.LogAssertionFormat(format, args);
 			}
 		}
 
